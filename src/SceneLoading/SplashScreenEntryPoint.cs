@@ -1,0 +1,14 @@
+/*
+ * Splash scene hook whose load handler does no setup and ignores the scene data.
+ */
+using UnityEngine;
+
+namespace TCG.SceneLoading
+{
+    public class SplashScreenEntryPoint : SceneEntryPoint
+    {
+        public override void OnSceneLoaded(ISceneData data)
+        {
+        }
+    }
+}
