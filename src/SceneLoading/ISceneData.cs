@@ -1,0 +1,9 @@
+/*
+ * The data handed from one scene to the next.
+ */
+namespace TCG.SceneLoading
+{
+    public interface ISceneData
+    {
+    }
+}
